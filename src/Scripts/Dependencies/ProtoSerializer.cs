@@ -28,91 +28,91 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
  {
 			bool val0 = obj.shownTutorial;
 			if(val0 != false) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val0, dest);
 			}
 		}
  {
 			bool val0 = obj.playerRatedApp;
 			if(val0 != false) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val0, dest);
 			}
 		}
  {
 			int val0 = obj.coinCount;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			bool val0 = obj.shownMainMenuTutorial;
 			if(val0 != false) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val0, dest);
 			}
 		}
  {
 			int val0 = obj.score;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.leagueGamesPlayed;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.arcadeGamesPlayed;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			bool val0 = obj.playerLikedFacebookPage;
 			if(val0 != false) {
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val0, dest);
 			}
 		}
  {
 			int val0 = obj.coins;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			bool val0 = obj.starsForCoinsTipShown;
 			if(val0 != false) {
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val0, dest);
 			}
 		}
  {
 			long val0 = obj.creationTime;
 			if(val0 != (long)0) {
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val0, dest);
 			}
 		}
  {
 			int val0 = obj.usedShoe;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.usedRacket;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
@@ -358,42 +358,42 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
  {
 			bool val0 = obj.isHuman;
 			if(val0 != false) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val0, dest);
 			}
 		}
  {
 			int val0 = obj.flag;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.wins;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.points;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.difficulty;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.prevRank;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
@@ -496,21 +496,21 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
  {
 			int val0 = obj.machesPlayed;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			long val0 = obj.nextMatchActiveTime;
 			if(val0 != (long)0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val0, dest);
 			}
 		}
  {
 			long val0 = obj.creationTime;
 			if(val0 != (long)0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val0, dest);
 			}
 		}
@@ -600,14 +600,14 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
  {
 			int val0 = obj.machesPlayed;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.tournamentType;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
@@ -786,28 +786,28 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
  {
 			int val0 = obj.tournamentType;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.gold;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.silver;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.bronze;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
@@ -938,21 +938,21 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
  {
 			int val0 = obj.stars;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.bestScore;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.timesPlayed;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
@@ -1031,7 +1031,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
  {
 			int val0 = obj.flag;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
@@ -1112,14 +1112,14 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
  {
 			int val0 = obj.numStepsCompleted;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.numStepsReported;
 			if(val0 != (int)0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
@@ -1241,7 +1241,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	protected override int GetKeyImpl(System.Type type) {
 		return System.Array.IndexOf(knownTypes, type);
 	}
-	protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
+	protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
 		switch (key) {
 			case 0: Write((ProtoModels.PlayerModel)value, dest); break;
 			case 1: Write((ProtoModels.OwnedItemDAO)value, dest); break;
@@ -1258,7 +1258,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 			default: break;
 		}
 	}
-	protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
 		switch(key) {
 			case 0: return Read((ProtoModels.PlayerModel)value, source);
 			case 1: return Read((ProtoModels.OwnedItemDAO)value, source);
