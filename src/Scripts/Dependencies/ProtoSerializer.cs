@@ -41,7 +41,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		}
  {
 			int val0 = obj.coinCount;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
@@ -55,21 +55,21 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		}
  {
 			int val0 = obj.score;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.leagueGamesPlayed;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.arcadeGamesPlayed;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
@@ -83,7 +83,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		}
  {
 			int val0 = obj.coins;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
@@ -97,21 +97,21 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		}
  {
 			long val0 = obj.creationTime;
-			if(val0 != (long)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val0, dest);
 			}
 		}
  {
 			int val0 = obj.usedShoe;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.usedRacket;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
@@ -364,35 +364,35 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		}
  {
 			int val0 = obj.flag;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.wins;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.points;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.difficulty;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.prevRank;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
@@ -495,21 +495,21 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		}
  {
 			int val0 = obj.machesPlayed;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			long val0 = obj.nextMatchActiveTime;
-			if(val0 != (long)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val0, dest);
 			}
 		}
  {
 			long val0 = obj.creationTime;
-			if(val0 != (long)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val0, dest);
 			}
@@ -599,14 +599,14 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		}
  {
 			int val0 = obj.machesPlayed;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.tournamentType;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
@@ -785,28 +785,28 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		}
  {
 			int val0 = obj.tournamentType;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.gold;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.silver;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.bronze;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
@@ -937,21 +937,21 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		}
  {
 			int val0 = obj.stars;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.bestScore;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.timesPlayed;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
@@ -1030,7 +1030,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		}
  {
 			int val0 = obj.flag;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
@@ -1111,14 +1111,14 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		}
  {
 			int val0 = obj.numStepsCompleted;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
 		}
  {
 			int val0 = obj.numStepsReported;
-			if(val0 != (int)0) {
+			if(val0 != 0) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val0, dest);
 			}
