@@ -318,14 +318,12 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					}
 					int field0 = source.FieldNumber;
 					do {
-						List<OwnedItemDAO> this2 = tmp0;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						OwnedItemDAO newval0 = Read((OwnedItemDAO)null, source);
 						ProtoReader.EndSubItem(token, source);
-						this2.Add(newval0);
+						tmp0.Add(newval0);
 					} while(source.TryReadFieldHeader(field0));
-					List<OwnedItemDAO> tmpres0 = ((object)oldval0 == (object)tmp0) ? null : tmp0;
-					if(tmpres0 != null) { obj.ownedItems = tmpres0; }
+					if(oldval0 != tmp0) { obj.ownedItems = tmp0; }
 					break;
 				}
 
@@ -532,14 +530,12 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					}
 					int field1 = source.FieldNumber;
 					do {
-						List<LeagueMemberDAO> this3 = tmp1;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						LeagueMemberDAO newval1 = Read((LeagueMemberDAO)null, source);
 						ProtoReader.EndSubItem(token, source);
-						this3.Add(newval1);
+						tmp1.Add(newval1);
 					} while(source.TryReadFieldHeader(field1));
-					List<LeagueMemberDAO> tmpres1 = ((object)oldval1 == (object)tmp1) ? null : tmp1;
-					if(tmpres1 != null) { obj.participants = tmpres1; }
+					if(oldval1 != tmp1) { obj.participants = tmp1; }
 					break;
 				}
 
@@ -671,14 +667,12 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					}
 					int field2 = source.FieldNumber;
 					do {
-						List<LeagueMemberDAO> this4 = tmp2;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						LeagueMemberDAO newval2 = Read((LeagueMemberDAO)null, source);
 						ProtoReader.EndSubItem(token, source);
-						this4.Add(newval2);
+						tmp2.Add(newval2);
 					} while(source.TryReadFieldHeader(field2));
-					List<LeagueMemberDAO> tmpres2 = ((object)oldval2 == (object)tmp2) ? null : tmp2;
-					if(tmpres2 != null) { obj.participants = tmpres2; }
+					if(oldval2 != tmp2) { obj.participants = tmp2; }
 					break;
 				}
 
@@ -898,14 +892,12 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					}
 					int field3 = source.FieldNumber;
 					do {
-						List<ScoreDAO> this5 = tmp3;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						ScoreDAO newval3 = Read((ScoreDAO)null, source);
 						ProtoReader.EndSubItem(token, source);
-						this5.Add(newval3);
+						tmp3.Add(newval3);
 					} while(source.TryReadFieldHeader(field3));
-					List<ScoreDAO> tmpres3 = ((object)oldval3 == (object)tmp3) ? null : tmp3;
-					if(tmpres3 != null) { obj.participants = tmpres3; }
+					if(oldval3 != tmp3) { obj.participants = tmp3; }
 					break;
 				}
 
@@ -1060,14 +1052,12 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					}
 					int field3 = source.FieldNumber;
 					do {
-						List<CarrerStageDAO> this5 = tmp3;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						CarrerStageDAO newval3 = Read((CarrerStageDAO)null, source);
 						ProtoReader.EndSubItem(token, source);
-						this5.Add(newval3);
+						tmp3.Add(newval3);
 					} while(source.TryReadFieldHeader(field3));
-					List<CarrerStageDAO> tmpres3 = ((object)oldval3 == (object)tmp3) ? null : tmp3;
-					if(tmpres3 != null) { obj.stages = tmpres3; }
+					if(oldval3 != tmp3) { obj.stages = tmp3; }
 					break;
 				}
 
@@ -1212,14 +1202,12 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					}
 					int field3 = source.FieldNumber;
 					do {
-						List<AchivementDAO> this5 = tmp3;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						AchivementDAO newval3 = Read((AchivementDAO)null, source);
 						ProtoReader.EndSubItem(token, source);
-						this5.Add(newval3);
+						tmp3.Add(newval3);
 					} while(source.TryReadFieldHeader(field3));
-					List<AchivementDAO> tmpres3 = ((object)oldval3 == (object)tmp3) ? null : tmp3;
-					if(tmpres3 != null) { obj.achivements = tmpres3; }
+					if(oldval3 != tmp3) { obj.achivements = tmp3; }
 					break;
 				}
 
